@@ -6,6 +6,8 @@ namespace EmbeddingWavFiles
 {
     public partial class frmMain : Form
     {
+        // The player that PlayLooping started: 停止 must stop this same one.
+        private System.Media.SoundPlayer loopPlayer;
         public frmMain()
         {
             InitializeComponent();
@@ -34,17 +36,20 @@ namespace EmbeddingWavFiles
         {
             try
             {
-                System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(EmbeddingWavFiles.Properties.Resources.sound2);
+                if (loopPlayer == null)
+                {
+                    loopPlayer = new System.Media.SoundPlayer(EmbeddingWavFiles.Properties.Resources.sound2);
+                }
                 // The caption is the only record of loop state, so this literal must match the
                 // designer's initial text and the one set below.
                 if (btnLoopPlay.Text == "播放")
                 {
-                    soundPlayer.PlayLooping();
+                    loopPlayer.PlayLooping();
                     this.btnLoopPlay.Text = "停止";
                 }
                 else
                 {
-                    soundPlayer.Stop();
+                    loopPlayer.Stop();
                     this.btnLoopPlay.Text = "播放";
                 }
             }
