@@ -30,7 +30,7 @@ namespace EmbeddingWavFiles.Tests
             Assert.Equal("停止", btnLoopPlay.Text);
             btnLoopPlay.PerformClick();
             Assert.Equal("播放", btnLoopPlay.Text);
-            ((Button)form.CancelButton).PerformClick();
+            form.CancelButton.PerformClick();
             Assert.Empty(Application.OpenForms);
         }
     }
